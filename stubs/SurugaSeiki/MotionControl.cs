@@ -120,7 +120,11 @@ namespace SurugaSeiki
             {
                 if (no < 1 || no > mAxes.Length) return McError.McParameterError;
             }
-            return Move(i => Array.IndexOf(axisNo, i + 1) < 0 ? NotGiven : mAxes[i].Position + move[Array.IndexOf(axisNo, i + 1)], false);
+            return Move(i =>
+            {
+                int k = Array.IndexOf(axisNo, i + 1);
+                return k < 0 ? NotGiven : mAxes[i].Position + move[k];
+            }, false);
         }
 
         /// <summary>選んだ軸を goal へ動かす</summary>

@@ -45,12 +45,7 @@ namespace McSampleCS.Tests
 
         private static object Private(object obj, string name)
         {
-            for (Type t = obj.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance);
-                if (f != null) return f.GetValue(obj);
-            }
-            throw new MissingFieldException(name);
+            return obj.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(obj);
         }
 
         /// <summary>Form1 のコントロールやフィールド</summary>
