@@ -135,10 +135,9 @@ namespace SurugaSeiki
             return Move(i => axis[i] ? goal(i) : NotGiven, toOrigin);
         }
 
-        /// <summary>各軸を goal（NotGiven は動かさない）へ動かし始める。電流断の軸があれば1軸も動かさない</summary>
+        /// <summary>各軸を goal（NotGiven は動かさない）へ動かし始める。電流断の軸があれば1軸も動かさない（接続は呼び出し元が調べる）</summary>
         private McError Move(Func<int, decimal> goal, bool toOrigin)
         {
-            if (!mOpen) return McError.McNotOpen;
             decimal[] to = new decimal[mAxes.Length];
             for (int i = 0; i < to.Length; i++)
             {
