@@ -208,7 +208,7 @@ namespace McSampleCS
                     }
                     catch (Exception ex)
                     {
-                        Console.WriteLine(ex.Message);
+                        MessageBox.Show(ex.Message);
                         return;
                     }
                     break;
@@ -597,7 +597,7 @@ namespace McSampleCS
             }
             catch (Exception ex)
             {
-                Console.WriteLine(ex.Message);
+                MessageBox.Show(ex.Message);
                 return null;
             }
             return val;
@@ -625,7 +625,7 @@ namespace McSampleCS
             }
             catch (Exception ex)
             {
-                Console.WriteLine(ex.Message);
+                MessageBox.Show(ex.Message);
             }
             return results;
         }
@@ -646,7 +646,7 @@ namespace McSampleCS
             }
             catch (Exception ex)
             {
-                Console.WriteLine(ex.Message);
+                MessageBox.Show(ex.Message);
                 return null;
             }
             return val;

@@ -93,16 +93,19 @@ namespace McSampleCS.Tests
             }
         }
 
-        [Fact]
-        public void NonNumberPosition_SendsNothing()
+        [Theory]
+        [InlineData(2)]     // 絶対位置移動
+        [InlineData(5)]     // 2軸直線補間
+        [InlineData(10)]    // 速度設定
+        public void NonNumberPosition_SendsNothing_AndShowsAMessage(int function)
         {
             using (FormDriver ui = new FormDriver())
             {
-                ui.Exec(2, "abc", "10");
+                ui.Exec(function, "abc", "10");
                 ui.Select(2);
                 ui.WaitMotion();
                 Assert.Equal(new decimal[8], ui.Positions());
-                Assert.Empty(ui.Dialogs);
+                Assert.Single(ui.Dialogs);
             }
         }
 
@@ -263,6 +266,11 @@ namespace McSampleCS.Tests
                 Assert.True(ui.Checked("CheckBoxPortAllID0Bit1"));
                 Assert.True(ui.Checked("CheckBoxPortAllID1Bit0"));
                 Assert.False(ui.Checked("CheckBoxPortAllID1Bit1"));
+                ui.Get<TextBox>("TextBoxPortVal").Text = "xyz";
+                ui.Click("ButtonExec");
+                Assert.Single(ui.Dialogs);
+                ui.WaitMotion();
+                Assert.True(ui.Checked("CheckBoxPortAllID0Bit1"));
             }
         }
     }
