@@ -407,29 +407,29 @@ namespace McSampleCS
             decimal[] val;
             int[] valI;
             int selectIndex = ListBoxParam.SelectedIndex;
-            int[] col2;
-            bool[] col3, col4, col5, col6, col7;
-            StageType[] col8;
-            int[] col9;
+            int[] originReturnPattern;
+            bool[] isLimitSensorOpen, isOriginSensorOpen, isProximityOriginSensorOpen, isEncoderEntryEnable, isDriveDirectionReverse;
+            StageType[] type;
+            int[] motionRadius;
             UnitType[] unit;
             bool[] b;
-            int[] rd;
+            int[] multiplier;
             bool[] phase, zero;
             int[] num;
             switch (selectIndex)
             {
                 case 0:     // ステージパラメータ
-                    ret = mMc.GetStageParameter(out col2, out col3, out col4, out col5, out col6, out col7, out col8, out col9);
+                    ret = mMc.GetStageParameter(out originReturnPattern, out isLimitSensorOpen, out isOriginSensorOpen, out isProximityOriginSensorOpen, out isEncoderEntryEnable, out isDriveDirectionReverse, out type, out motionRadius);
                     if (ret != McError.McNoError) { MessageBox.Show("GetXxx() return " + ret.ToString()); return; }
-                    for (int i = 0; i < col2.Length; i++) TextBoxParam.AppendText("originReturnPattern[" + i + "]: " + col2[i] + "\r\n");
-                    for (int i = 0; i < col3.Length; i++) TextBoxParam.AppendText("isLimitSensorOpen[" + i + "]: " + col3[i] + "\r\n");
-                    for (int i = 0; i < col4.Length; i++) TextBoxParam.AppendText("isOriginSensorOpen[" + i + "]: " + col4[i] + "\r\n");
-                    for (int i = 0; i < col5.Length; i++) TextBoxParam.AppendText("isProximityOriginSensorOpen[" + i + "]: " + col5[i] + "\r\n");
-                    for (int i = 0; i < col6.Length; i++) TextBoxParam.AppendText("isEncoderEntryEnable[" + i + "]: " + col6[i] + "\r\n");
-                    for (int i = 0; i < col7.Length; i++) TextBoxParam.AppendText("isDriveDirectionReverse[" + i + "]: " + col7[i] + "\r\n");
-                    for (int i = 0; i < col8.Length; i++) TextBoxParam.AppendText("type[" + i + "]: " + col8[i] + "\r\n");
-                    for (int i = 0; i < col9.Length; i++) TextBoxParam.AppendText("motionRadius[" + i + "]: " + col9[i] + "\r\n");
-                    ret = mMc.SetStageParameter(col2, col3, col4, col5, col6, col7, col8, col9);
+                    for (int i = 0; i < originReturnPattern.Length; i++) TextBoxParam.AppendText("originReturnPattern[" + i + "]: " + originReturnPattern[i] + "\r\n");
+                    for (int i = 0; i < isLimitSensorOpen.Length; i++) TextBoxParam.AppendText("isLimitSensorOpen[" + i + "]: " + isLimitSensorOpen[i] + "\r\n");
+                    for (int i = 0; i < isOriginSensorOpen.Length; i++) TextBoxParam.AppendText("isOriginSensorOpen[" + i + "]: " + isOriginSensorOpen[i] + "\r\n");
+                    for (int i = 0; i < isProximityOriginSensorOpen.Length; i++) TextBoxParam.AppendText("isProximityOriginSensorOpen[" + i + "]: " + isProximityOriginSensorOpen[i] + "\r\n");
+                    for (int i = 0; i < isEncoderEntryEnable.Length; i++) TextBoxParam.AppendText("isEncoderEntryEnable[" + i + "]: " + isEncoderEntryEnable[i] + "\r\n");
+                    for (int i = 0; i < isDriveDirectionReverse.Length; i++) TextBoxParam.AppendText("isDriveDirectionReverse[" + i + "]: " + isDriveDirectionReverse[i] + "\r\n");
+                    for (int i = 0; i < type.Length; i++) TextBoxParam.AppendText("type[" + i + "]: " + type[i] + "\r\n");
+                    for (int i = 0; i < motionRadius.Length; i++) TextBoxParam.AppendText("motionRadius[" + i + "]: " + motionRadius[i] + "\r\n");
+                    ret = mMc.SetStageParameter(originReturnPattern, isLimitSensorOpen, isOriginSensorOpen, isProximityOriginSensorOpen, isEncoderEntryEnable, isDriveDirectionReverse, type, motionRadius);
                 break;
                 case 1:     // 単位
                     ret = mMc.GetUnit(out unit);
@@ -475,13 +475,13 @@ namespace McSampleCS
                     ret = mMc.SetSCurveRateForOriginReturn(valI);
                 break;
                 case 8:     // エンコーダ設定
-                    ret = mMc.GetEncoderParameter(out rd, out phase, out zero, out num);
+                    ret = mMc.GetEncoderParameter(out multiplier, out phase, out zero, out num);
                     if (ret != McError.McNoError) { MessageBox.Show("GetXxx() return " + ret.ToString()); return; }
-                    for (int i = 0; i < rd.Length; i++) TextBoxParam.AppendText("multiplier[" + i + "]: " + rd[i] + "\r\n");
+                    for (int i = 0; i < multiplier.Length; i++) TextBoxParam.AppendText("multiplier[" + i + "]: " + multiplier[i] + "\r\n");
                     for (int i = 0; i < phase.Length; i++) TextBoxParam.AppendText("isCountDirectionInvert[" + i + "]: " + phase[i] + "\r\n");
                     for (int i = 0; i < zero.Length; i++) TextBoxParam.AppendText("isZPhaseActiveLow[" + i + "]: " + zero[i] + "\r\n");
                     for (int i = 0; i < num.Length; i++) TextBoxParam.AppendText("numberOfPositioningAdjustment[" + i + "]: " + num[i] + "\r\n");
-                    ret = mMc.SetEncoderParameter(rd, phase, zero, num);
+                    ret = mMc.SetEncoderParameter(multiplier, phase, zero, num);
                 break;
                 case 9:     // エンコーダ分解能比率分子
                     ret = mMc.GetEncoderResolutionNumerator(out valI);
