@@ -213,7 +213,7 @@ namespace McSampleCS
                     }
                     break;
                 case 17:
-                    SurugaSeiki.CurOnOff[] cur;
+                    CurOnOff[] cur;
                     cur = GetCurOnOff();
                     if (cur == null) return;
                     ret = mMc.SET_CURON(cur);
