@@ -12,7 +12,7 @@ namespace SurugaSeiki
         internal const decimal NotGiven = 9876543210m;
 
         /// <summary>コントローラ2台分の軸（ID に関係なく、ユニットごとに4軸ずつ）</summary>
-        private Axis[] mAxis = new Axis[8];
+        private Axis[] mAllAxes = new Axis[8];
         /// <summary>ユニットごとの出力ポート（8ビット）。入力ポートは出力ポートにつながっている</summary>
         private int[] mOut = new int[2];
         /// <summary>Open で読んだ構成: ID 順のユニット番号と、その軸</summary>
@@ -22,7 +22,7 @@ namespace SurugaSeiki
 
         public MotionControl()
         {
-            for (int i = 0; i < mAxis.Length; i++) mAxis[i] = new Axis();
+            for (int i = 0; i < mAllAxes.Length; i++) mAllAxes[i] = new Axis();
         }
 
         /// <summary>接続して構成（ID・連携）とフラッシュメモリのパラメータを読む</summary>
@@ -31,10 +31,10 @@ namespace SurugaSeiki
             mUnitOfID = (int[])mNewUnitOfID.Clone();
             mLink = mNewLink;
             mParam = mSaved.Copy();
-            for (int i = 0; i < mAxis.Length; i++) mAxis[i].P = mParam.Axes[i];
+            for (int i = 0; i < mAllAxes.Length; i++) mAllAxes[i].P = mParam.Axes[i];
             mUnits = mLink ? mUnitOfID : new int[] { mUnitOfID[0] };
             mAxes = new Axis[4 * mUnits.Length];
-            for (int i = 0; i < mAxes.Length; i++) mAxes[i] = mAxis[4 * mUnits[i / 4] + i % 4];
+            for (int i = 0; i < mAxes.Length; i++) mAxes[i] = mAllAxes[4 * mUnits[i / 4] + i % 4];
             mOpen = true;
             return McError.McNoError;
         }
